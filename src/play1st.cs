@@ -27,7 +27,7 @@ namespace play1st
         /// EnglishName is the name typed to run the command; RunCommand echoes it into the
         /// command-line text.
         /// </summary>
-        public override string EnglishName { get {return "A test command"; }}
+        public override string EnglishName { get {return "ATestCommand"; }}
 
         public override Rhino.Commands.Result RunCommand(Rhino.RhinoDoc doc, Rhino.Commands.RunMode mode)
         {
